@@ -19,8 +19,9 @@ namespace SalaryCalc {
 
             this.syahoList = new List<SyahoItem>();
             string fn = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + "syaho.csv";
+            TextFieldParser tfp = null;
             try {
-                TextFieldParser tfp = new TextFieldParser(fn, System.Text.Encoding.GetEncoding("Shift_JIS"));
+                tfp = new TextFieldParser(fn, System.Text.Encoding.GetEncoding("Shift_JIS"));
                 tfp.TextFieldType = FieldType.Delimited;
                 tfp.SetDelimiters(",");
                 while (!tfp.EndOfData) {
@@ -46,6 +47,11 @@ namespace SalaryCalc {
             catch {
                 // ignore.
             }
+            finally {
+                if (tfp != null) {
+                    tfp.Close();
+                }
+            }
         }
 
         private void bCalc_Click(object sender, EventArgs e) {
@@ -69,6 +75,10 @@ namespace SalaryCalc {
 
             // 社保の等級区分
             if (this.cSyaho.Checked || this.cKousei.Checked) {
+                if (this.syahoList.Count == 0) {
+                    MessageBox.Show("syaho.csv を読み込めませんでした。", "Error");
+                    return;
+                }
                 int range = 0;
                 // Rows must be in ascending order. This picks the last row whose MinMonthly is at
                 // or below the pay. Pay below the first row's minimum stays at row 0.

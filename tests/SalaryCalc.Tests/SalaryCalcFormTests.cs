@@ -1,3 +1,5 @@
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +43,32 @@ namespace SalaryCalc.Tests {
                 // 247334 - 給与所得控除 89200 - 基礎控除 31667 = 126467, × 5.105% = 6456 → 6460
                 Assert.Equal(new[] { "247334", "6460", "61126", "238874", "343716" },
                     Boxes(form, "tKazeiTotal", "tSyotokuZei", "tKoujoTotal", "tShikyu", "tFutan"));
+            }
+        }
+
+        [Fact]
+        public void MissingTableShowsErrorInsteadOfCrashing() {
+            string fn = Path.Combine(Path.GetDirectoryName(typeof(SalaryCalcForm).Assembly.Location), "syaho.csv");
+            File.Move(fn, fn + ".bak");
+            try {
+                string caption = null;
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += (sender, e) => {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
+                        if (!(f is SalaryCalcForm)) {
+                            caption = f.Text;
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                using (SalaryCalcForm form = Calc("300000")) {
+                    timer.Stop();
+                    Assert.Equal("Error", caption);
+                }
+            }
+            finally {
+                File.Move(fn + ".bak", fn);
             }
         }
 
