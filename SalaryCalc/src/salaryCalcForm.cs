@@ -18,10 +18,10 @@ namespace SalaryCalc {
             InitializeComponent();
 
             this.syahoList = new List<SyahoItem>();
-            string fn = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + "syaho.csv";
+            string fn = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\" + "syaho.csv";
             TextFieldParser tfp = null;
             try {
-                tfp = new TextFieldParser(fn, System.Text.Encoding.GetEncoding("Shift_JIS"));
+                tfp = new TextFieldParser(fn, Encoding.GetEncoding("Shift_JIS"));
                 tfp.TextFieldType = FieldType.Delimited;
                 tfp.SetDelimiters(",");
                 while (!tfp.EndOfData) {
